@@ -8,7 +8,7 @@ namespace Obvotor{
     {
         public static void email_count()
         {
-            FileStream file_stream = new FileStream(global_var.mbox_path, FileMode.Open, FileAccess.Read);
+            using FileStream file_stream = new FileStream(global_var.mbox_path, FileMode.Open, FileAccess.Read);
             MboxrdStorageReader storage_Reader = new MboxrdStorageReader(file_stream, false);
             // Only the per-file count is reset; total_emails keeps accumulating across files.
             global_var.tot_email_per_file = 0;
